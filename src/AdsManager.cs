@@ -116,10 +116,16 @@ public class AdsManager : MonoBehaviour {
 
 	public void showExpressiveAds()
 	{
+		#if UNITY_ANDROID || UNITY_IOS
+		Admob.Instance().showNativeBannerRelative(Native_ID, AdSize.Banner, AdPosition.BOTTOM_CENTER, 0,"defaultNative");
+		#endif
 	}
 
 	public void removeNativeAds()
 	{
+		#if UNITY_ANDROID || UNITY_IOS
+		Admob.Instance().removeBanner("defaultNative");
+		#endif
 	}
 
 	#region Chart Boost InterStitial Ads

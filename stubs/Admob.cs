@@ -5,7 +5,7 @@ namespace admob {
 
 	public enum AdSize { Banner }
 
-	public enum AdPosition { TOP_CENTER }
+	public enum AdPosition { TOP_CENTER, BOTTOM_CENTER }
 
 	public class Admob
 	{
@@ -27,6 +27,11 @@ namespace admob {
 		public void showBannerRelative(AdSize size, AdPosition position, int marginY, string name)
 		{
 			Debug.Log("AdMob banner shown: " + name + " at " + position);
+		}
+
+		public void showNativeBannerRelative(string nativeId, AdSize size, AdPosition position, int marginY, string name)
+		{
+			Debug.Log("AdMob native ad shown: " + nativeId + " " + name + " at " + position);
 		}
 
 		public void removeBanner(string name)
