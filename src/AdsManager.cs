@@ -20,6 +20,10 @@ public class AdsManager : MonoBehaviour {
 	public static bool isShowMenuAd;
 	void Awake()
 	{
+		if (instance != null) {
+			Destroy (gameObject);
+			return;
+		}
 		instance = this;
 	}
 

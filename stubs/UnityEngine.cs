@@ -3,6 +3,12 @@ namespace UnityEngine {
 
 	public class MonoBehaviour
 	{
+		public object gameObject;
+
+		public static void Destroy(object target)
+		{
+		}
+
 		public static void DontDestroyOnLoad(object target)
 		{
 		}
